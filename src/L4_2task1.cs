@@ -35,7 +35,7 @@ namespace Scenes
       GraphABC.GraphABC.Line(150,200,450,200);
       GraphABC.GraphABC.Line(150,200,300,300);
       GraphABC.GraphABC.Line(450,200,300,300);
-      // The seed sits one pixel below the y=200 diagonal, inside the lower triangle. The fill must
+      // The seed sits one pixel below the y=200 line, inside the lower triangle. The fill must
       // come after all three of its sides are drawn, or the green leaks into the rest of the
       // window.
       GraphABC.GraphABC.FloodFill(400,201,GraphABC.GraphABC.clLime);
