@@ -6,7 +6,7 @@ namespace L4_2task1
     public static void Main()
     {
       Scenes.CirclePicture.InitializeModules();
-      Scenes.CirclePicture.Shutdown();
+      Scenes.CirclePicture.Prepare();
       Scenes.CirclePicture.DrawScene();
       PABCSystem.PABCSystem.__FinalizeModule__();
     }
@@ -20,7 +20,7 @@ namespace Scenes
   {
     public static bool initialized;
     
-    public static void Prepare()
+    public static void Shutdown()
     {
     }
     
@@ -60,7 +60,7 @@ namespace Scenes
         }
     }
     
-    public static void Shutdown()
+    public static void Prepare()
     {
     }
   }
